@@ -3,6 +3,73 @@ namespace DesktopTickerMetal.MetalWSRef {
     using System;
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="MetalWSRef.MetalWSSoap")]
+    public interface MetalWSSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetMetalRatesDesktopTicker", ReplyAction="*")]
+        GetMetalRatesDesktopTickerResponse GetMetalRatesDesktopTicker(GetMetalRatesDesktopTickerRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetMetalRatesDesktopTickerRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMetalRatesDesktopTicker", Namespace="http://tempuri.org/", Order=0)]
+        public GetMetalRatesDesktopTickerRequestBody Body;
+        
+        public GetMetalRatesDesktopTickerRequest() {
+        }
+        
+        public GetMetalRatesDesktopTickerRequest(GetMetalRatesDesktopTickerRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetMetalRatesDesktopTickerRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string UserName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string MetalIDs;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string MachineName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public System.DateTime SelectedMetalsLastUpdateDateOnClient;
+        
+        public GetMetalRatesDesktopTickerRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetMetalRatesDesktopTickerResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMetalRatesDesktopTickerResponse", Namespace="http://tempuri.org/", Order=0)]
+        public GetMetalRatesDesktopTickerResponseBody Body;
+        
+        public GetMetalRatesDesktopTickerResponse() {
+        }
+        
+        public GetMetalRatesDesktopTickerResponse(GetMetalRatesDesktopTickerResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
