@@ -21,13 +21,17 @@ namespace DesktopTickerMetal
                 Microsoft.Win32.RegistryKey objRegistryKey = Microsoft.Win32.Registry.CurrentUser;
                 objRegistryKey = objRegistryKey.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
 
+                // Each opened key is closed, so that a later read sees what regedit.exe imported
+                // meanwhile (Mono's registry keeps an open key's values in memory).
                 if (Flag)
                 {
+                    if (objRegistryKey != null) objRegistryKey.Close();
                     return RegisterForAutoStart();
                 }
                 else
                 {
                     objRegistryKey.DeleteValue("Taltelix Markets Desktop Ticker Metal", false);
+                    objRegistryKey.Close();
                     return true;
                 }
             }
@@ -87,6 +91,7 @@ namespace DesktopTickerMetal
                 Microsoft.Win32.RegistryKey objRegistryKey = Microsoft.Win32.Registry.CurrentUser;
                 objRegistryKey = objRegistryKey.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
                 string regKeyValue = Functions.ConvertDBNullToString(objRegistryKey.GetValue("Taltelix Markets Desktop Ticker Metal", ""));
+                objRegistryKey.Close();
                 if(string.IsNullOrEmpty(regKeyValue)) return false;
                 return regKeyValue.ToLower().Equals(DesktopTickerLauncherExePath.ToLower());
             }
