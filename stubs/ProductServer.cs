@@ -79,7 +79,7 @@ static class ProductServer
                     Status = 404;
                     Reply = Encoding.UTF8.GetBytes("Not Found");
                 }
-                Console.WriteLine(RequestLine[0] + " " + objUri + " -> " + Status);
+                Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff ") + RequestLine[0] + " " + objUri + " -> " + Status);
                 Write(objStream, Encoding.ASCII.GetBytes("HTTP/1.1 " + Status + (Status == 200 ? " OK" : " Not Found") + "\r\nContent-Type: " + ContentType
                     + "\r\nContent-Length: " + Reply.Length + "\r\nConnection: close\r\n\r\n"));
                 Write(objStream, Reply);

@@ -5,7 +5,7 @@ STUBS="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 export STUB_DATA="${STUB_DATA:-$STUBS/data}"
 export STUB_PORT="${STUB_PORT:-18080}"
 dotnet build "$STUBS/Stubs.csproj" -nologo -v q
-mono "$STUBS/bin/Stubs.exe" server "$STUB_PORT" "$STUB_DATA" &
+mono "$STUBS/bin/Stubs.exe" server "$STUB_PORT" "$STUB_DATA" >> "${STUB_LOG:-/dev/stdout}" &
 STUB_SERVER_PID=$!
 trap 'kill $STUB_SERVER_PID 2>/dev/null' EXIT
 until (exec 3<>"/dev/tcp/127.0.0.1/$STUB_PORT") 2>/dev/null; do

@@ -13,6 +13,9 @@ namespace DesktopTickerMetal
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The web calls block the UI thread; Mono's web stack would post part of their work back to
+            // it through the WinForms context, stalling each such call until its timeout.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.Run(new frmDesktopTickerMetal());
         }
     }
