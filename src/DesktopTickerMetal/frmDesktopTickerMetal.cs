@@ -407,6 +407,9 @@ namespace DesktopTickerMetal
 
         private void frmDesktopTickerMetal_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Under Mono a tray icon still visible at close can keep the process running with no
+            // window, or fail in its finalizer at exit; hiding it first lets the program end.
+            ntiDesktopTicker.Visible = false;
             try
             {
                 // The position is saved as "left,top", the same format
