@@ -70,6 +70,7 @@ namespace DesktopTickerMetal.Tests
             objForm.Location = new Point(123, 45);
             Call(Field<ContextMenuStrip>(objForm, "cmsTaskBarMenu"), "OnItemClicked", new ToolStripItemClickedEventArgs(Field<ToolStripMenuItem>(objForm, "mnuExit")));
             Assert.True(objForm.IsDisposed);
+            Assert.False(Field<NotifyIcon>(objForm, "ntiDesktopTicker").Visible);
             Assert.Equal("123,45", File.ReadAllText(ProgramFile("MetalWindowPosition.txt")));
 
             objForm = ShowMainForm("nobody^wrong");
