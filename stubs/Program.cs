@@ -1,5 +1,6 @@
 // Stand-in entry point: "server PORT DATADIR" runs the product's web servers, "regedit ARGS" and
-// "rundll32 ARGS" stand in for the Windows programs of those names (see path/).
+// "rundll32 ARGS" stand in for the Windows programs of those names, "updater FOLDER" for the product's
+// updater (see path/).
 using System;
 
 static class StubsProgram
@@ -14,6 +15,7 @@ static class StubsProgram
             case "server": ProductServer.Run(int.Parse(Rest[0]), Rest[1]); return 0;
             case "regedit": return RegEdit.Run(Rest);
             case "rundll32": return RunDll32.Run(Rest);
+            case "updater": return Updater.Run(Rest);
             default: return 2;
         }
     }

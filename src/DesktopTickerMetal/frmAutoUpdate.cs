@@ -27,7 +27,11 @@ namespace DesktopTickerMetal
                 // The updater is kept current by CheckDesktopTickerUpdate and replaces the
                 // ticker's files, so the ticker exits once the updater has started.
                 Process.Start(Path.Combine(Application.StartupPath, "DesktopTickerMetalUpdate.exe"));
-                Application.Exit();
+                // This dialog runs on the update check's thread. Under Mono, Application.Exit closes
+                // every form on the calling thread, and the main form's message loop then sometimes
+                // runs on with no window, so each form is closed on its own thread.
+                this.Close();
+                General.MainForm.BeginInvoke(new MethodInvoker(General.MainForm.Close));
             }
             catch (Exception ex)
             {
