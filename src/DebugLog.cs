@@ -33,7 +33,7 @@ public class DebugLog
 				return;
 
 			string folder = Path.GetDirectoryName(LogFile);
-			if (!Directory.Exists(folder)) {
+			if (!string.IsNullOrEmpty(folder) && !Directory.Exists(folder)) {
 				Directory.CreateDirectory(folder);
 			}
 

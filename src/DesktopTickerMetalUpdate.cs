@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.IO;
 using System.Xml;
+using System.Security;
 using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -213,11 +214,11 @@ public class DesktopTickerMetalUpdate
             sb.Append("<DesktopTickerMetalUpdate>");
             sb.Append(@"<DesktopTickerMetalUpdateID>" + DesktopTickerMetalUpdateID.ToString() + "</DesktopTickerMetalUpdateID>");
             sb.Append(@"<DesktopTickerMetalVersion> " + DesktopTickerMetalVersion.ToString() + "</DesktopTickerMetalVersion>");
-            sb.Append(@"<DesktopTickerMetalZipFileName>" + DesktopTickerMetalZipFileName + "</DesktopTickerMetalZipFileName>");
+            sb.Append(@"<DesktopTickerMetalZipFileName>" + SecurityElement.Escape(DesktopTickerMetalZipFileName) + "</DesktopTickerMetalZipFileName>");
 
             if (DesktopTickerMetalUpdateDate == DateTime.MinValue) DesktopTickerMetalUpdateDate = System.DateTime.Now;
             sb.Append(@"<DesktopTickerMetalUpdateDate>" + DesktopTickerMetalUpdateDate.ToString("yyyy-MM-dd HH:mm:ss") + "</DesktopTickerMetalUpdateDate>");
-            sb.Append(@"<VersionUpdateDescription>" + (VersionUpdateDescription??"").Replace("&"," and ") + "</VersionUpdateDescription>");
+            sb.Append(@"<VersionUpdateDescription>" + SecurityElement.Escape((VersionUpdateDescription??"").Replace("&"," and ")) + "</VersionUpdateDescription>");
             if (DateAdded == DateTime.MinValue) DateAdded = System.DateTime.Now;
             sb.Append(@"<DateAdded>" + Convert.ToDateTime(DateAdded).ToString("yyyy-MM-dd HH:mm:ss") + "</DateAdded>");
             if (DateUpdated == DateTime.MinValue) DateUpdated = System.DateTime.Now;
@@ -245,13 +246,13 @@ public class DesktopTickerMetalUpdate
         try
         {
             if (string.IsNullOrEmpty(XmlFileName)) return false;
+            string Xml = ToXml();
+            if (string.IsNullOrEmpty(Xml)) return false;
             if (File.Exists(XmlFileName))
             {
                 if (!OverwriteExisting) return false;
                 File.Delete(XmlFileName);
             }
-            string Xml = ToXml();
-            if (string.IsNullOrEmpty(Xml)) return false;
             File.WriteAllText(XmlFileName, Xml);
             return true;
         }

@@ -14,7 +14,7 @@ public class Functions
 
     public static bool SendMail(String FromEmail, String FromName, String ToEmail, String ToName, String Subject, String Body, bool IsHtml)
     {
-		MailMessage Message = new MailMessage(new MailAddress(FromEmail, FromName), new MailAddress(ToEmail, ToName));
+		using (MailMessage Message = new MailMessage(new MailAddress(FromEmail, FromName), new MailAddress(ToEmail, ToName)))
 		try {
 			Message.Subject = Subject;
 			Message.Body = Body;
@@ -25,7 +25,7 @@ public class Functions
 			client.Credentials = new NetworkCredential("SMTP_USER_PLACEHOLDER", "SMTP_PASSWORD_PLACEHOLDER");
 			client.Port = 25;
 
-			client.Send(Message);
+			using (client) client.Send(Message);
 		}
 		catch (Exception ex)
 		{
@@ -152,7 +152,7 @@ public class Functions
 
 	public static string FormatTime(object value)
 	{
-		return FormatDateTime(value, "dd-MMM-yyyy hh:mm:ss");
+		return FormatDateTime(value, "dd-MMM-yyyy HH:mm:ss");
 	}
 
 	public static string FormatDateTime(object value)

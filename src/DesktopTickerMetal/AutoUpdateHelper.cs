@@ -67,6 +67,8 @@ namespace DesktopTickerMetal
         public static bool DownloadUpdate(DesktopTickerMetalUpdate objDesktopTickerMetalUpdate, string LocalPath, AsyncCompletedEventHandler DownloadFileCompletedEventHandler, DownloadProgressChangedEventHandler DownloadProgressChangedEventHandler)
         {
             if (objDesktopTickerMetalUpdate == null || string.IsNullOrEmpty(LocalPath) || string.IsNullOrEmpty(objDesktopTickerMetalUpdate.DesktopTickerMetalZipFileName)) return false;
+            // The zip is saved in LocalPath only: a name with a folder part is refused.
+            if (Path.GetFileName(objDesktopTickerMetalUpdate.DesktopTickerMetalZipFileName) != objDesktopTickerMetalUpdate.DesktopTickerMetalZipFileName) return false;
 
             string LocalDesktopTickerMetalZipFileName = "";
             try
@@ -122,6 +124,12 @@ namespace DesktopTickerMetal
             {
                 using (ZipFile objZipFile = ZipFile.Read(ZipFileName))
                 {
+                    // An entry whose path leads out of the extract folder fails the whole update.
+                    foreach (ZipEntry objZipEntry in objZipFile)
+                    {
+                        if (!Path.GetFullPath(Path.Combine(ExtractFolder, objZipEntry.FileName)).StartsWith(Path.GetFullPath(ExtractFolder) + Path.DirectorySeparatorChar))
+                            throw new IOException("Update zip entry outside the extract folder: " + objZipEntry.FileName);
+                    }
                     objZipFile.ExtractAll(ExtractFolder, ExtractExistingFileAction.OverwriteSilently);
                 }
 

@@ -38,7 +38,7 @@ namespace DesktopTickerMetal
                 if (string.IsNullOrEmpty(Text)) return;
                 //username^Password
 
-                string[] customerValues = Text.Split(new char[] { '^' });
+                string[] customerValues = Text.Split(new char[] { '^' }, 2);
                 if (customerValues == null || customerValues.Length < 2) return;
 
                 UserName = customerValues[0];

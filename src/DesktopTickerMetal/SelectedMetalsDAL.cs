@@ -57,7 +57,7 @@ namespace DesktopTickerMetal
                 foreach (string DataLine in DataLines)
                 {
                     TickSymbolArray = DataLine.Split(':');
-                    if (TickSymbolArray == null || TickSymbolArray.Length == 0)
+                    if (TickSymbolArray == null || TickSymbolArray.Length < 2)
                         continue;
 
                     ThisMetalID = Functions.ConvertDBNullToString(TickSymbolArray[0]);

@@ -27,9 +27,8 @@ namespace DesktopTickerMetal
                 // The updater is kept current by CheckDesktopTickerUpdate and replaces the
                 // ticker's files, so the ticker exits once the updater has started.
                 Process.Start(Path.Combine(Application.StartupPath, "DesktopTickerMetalUpdate.exe"));
-                // This dialog runs on the update check's thread. Under Mono, Application.Exit closes
-                // every form on the calling thread, and the main form's message loop then sometimes
-                // runs on with no window, so each form is closed on its own thread.
+                // The dialog closes first, then the main form, whose close ends the program once
+                // this dialog's modal loop has returned.
                 this.Close();
                 General.MainForm.BeginInvoke(new MethodInvoker(General.MainForm.Close));
             }

@@ -340,7 +340,7 @@ namespace DesktopTickerMetal
 
         /// <summary>
         /// This handler runs on the BackgroundWorker thread, so the update check does not block the
-        /// form's load.
+        /// form's load. The update dialog is shown on the main form's thread, owned by the main form.
         /// </summary>
         private void bwCheckDesktopTickerUpdate_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -350,7 +350,7 @@ namespace DesktopTickerMetal
 
             frmAutoUpdate frmAutoUpdateObject = new frmAutoUpdate();
             frmAutoUpdateObject.objDesktopTickerMetalUpdate = objUpdate;
-            frmAutoUpdateObject.ShowDialog();            
+            this.Invoke(new MethodInvoker(() => frmAutoUpdateObject.ShowDialog(this)));
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -71,7 +71,7 @@ namespace DesktopTickerMetal.Tests
         [Fact]
         public void LoadFromString_ReadsTheTimeAndEachMetalOnce()
         {
-            var lstMetals = SelectedMetalsDAL.LoadFromString("2026-11-30 08:15:00\r\nALUM:ALUM:true,GOLD:GOLD,ALUM:ALUMINIUM:false,:NOID:true");
+            var lstMetals = SelectedMetalsDAL.LoadFromString("2026-11-30 08:15:00\r\nALUM:ALUM:true,,GOLD:GOLD,ALUM:ALUMINIUM:false,:NOID:true");
 
             Assert.Equal(new DateTime(2026, 11, 30, 8, 15, 0), SelectedMetalsDAL.LastUpdateTimeOnClient);
             Assert.Equal(new[] { "ALUM", "GOLD" }, lstMetals.Select(objMetal => objMetal.MetalID).ToArray());

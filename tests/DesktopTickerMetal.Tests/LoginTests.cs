@@ -78,6 +78,10 @@ namespace DesktopTickerMetal.Tests
             Assert.Equal("trader", General.UserName);
             Assert.Equal("trader123", General.Password);
 
+            File.WriteAllText(ProgramFile("DesktopTickerMetalSettings.txt"), "trader^trader^123");
+            General.PopulateUserNameFromFile();
+            Assert.Equal("trader^123", General.Password);
+
             File.Delete(ProgramFile("DesktopTickerMetalSettings.txt"));
             General.PopulateUserNameFromFile();
             Assert.Equal("", General.UserName);
