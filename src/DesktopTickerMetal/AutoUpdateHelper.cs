@@ -125,9 +125,10 @@ namespace DesktopTickerMetal
                 using (ZipFile objZipFile = ZipFile.Read(ZipFileName))
                 {
                     // An entry whose path leads out of the extract folder fails the whole update.
+                    string FullExtractFolder = Path.GetFullPath(ExtractFolder) + Path.DirectorySeparatorChar;
                     foreach (ZipEntry objZipEntry in objZipFile)
                     {
-                        if (!Path.GetFullPath(Path.Combine(ExtractFolder, objZipEntry.FileName)).StartsWith(Path.GetFullPath(ExtractFolder) + Path.DirectorySeparatorChar))
+                        if (!Path.GetFullPath(Path.Combine(ExtractFolder, objZipEntry.FileName)).StartsWith(FullExtractFolder))
                             throw new IOException("Update zip entry outside the extract folder: " + objZipEntry.FileName);
                     }
                     objZipFile.ExtractAll(ExtractFolder, ExtractExistingFileAction.OverwriteSilently);
