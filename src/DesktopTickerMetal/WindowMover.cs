@@ -53,7 +53,7 @@ namespace DesktopTickerMetal {
         }
 
         //Redirects the mouse move for controls so that the window can be moved by draggin a Label or Panel..
-        public static void RedirectMouseMove123(object sender, MouseEventArgs e) {
+        public static void RedirectMouseMove(object sender, MouseEventArgs e) {
             Control control = (Control)sender;
             Point ParentPoint = control.PointToScreen(new Point(e.X, e.Y));
             Point FinalPoint = FormObject.PointToClient(ParentPoint);
