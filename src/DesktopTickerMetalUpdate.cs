@@ -11,7 +11,7 @@ public class DesktopTickerMetalUpdate
 {
     #region Constants
 
-    private const string DESKTOP_TICKER_Metal_UPDATE_BASE_URL = "http://updates.example/admin/DesktopTickerMetalUpdates/";
+    private const string DESKTOP_TICKER_METAL_UPDATE_BASE_URL = "http://updates.example/admin/DesktopTickerMetalUpdates/";
     #endregion
 
 
@@ -21,7 +21,7 @@ public class DesktopTickerMetalUpdate
     private int _DesktopTickerMetalUpdateID;
     private int _DesktopTickerMetalVersion;
     private string _DesktopTickerMetalZipFileName;
-    private DateTime _DesktopTickerMetalUpateDate;
+    private DateTime _DesktopTickerMetalUpdateDate;
     private string _VersionUpdateDescription;
     private DateTime _DateAdded;
     private DateTime _DateUpdated;
@@ -58,8 +58,8 @@ public class DesktopTickerMetalUpdate
     [DataObjectField(false, false, true, -1)]
     public DateTime DesktopTickerMetalUpdateDate
     {
-        get { return _DesktopTickerMetalUpateDate; }
-        set { _DesktopTickerMetalUpateDate = value; }
+        get { return _DesktopTickerMetalUpdateDate; }
+        set { _DesktopTickerMetalUpdateDate = value; }
     }
 
     [DataObjectField(false, false, true, 2000)]
@@ -88,7 +88,7 @@ public class DesktopTickerMetalUpdate
         get
         {
             if (string.IsNullOrEmpty(DesktopTickerMetalZipFileName)) return "";
-            string BaseUrl = DESKTOP_TICKER_Metal_UPDATE_BASE_URL;
+            string BaseUrl = DESKTOP_TICKER_METAL_UPDATE_BASE_URL;
             if (!BaseUrl.Trim().EndsWith(@"/"))BaseUrl = BaseUrl + BaseUrl + "/";
             return BaseUrl + DesktopTickerMetalZipFileName;
         }
@@ -169,16 +169,16 @@ public class DesktopTickerMetalUpdate
             DataTable DataTable = DS.Tables[0];
             DataRow DataRow = DataTable.Rows[0];
 
-            DesktopTickerMetalUpdate DesktopTickerMetalupdate = new DesktopTickerMetalUpdate();
-            if (DataTable.Columns.Contains("DesktopTickerMetalUpdateID")) DesktopTickerMetalupdate.DesktopTickerMetalUpdateID = Functions.ConvertDBNullToInt32(DataRow["DesktopTickerMetalUpdateID"]);
-            if (DataTable.Columns.Contains("DesktopTickerMetalVersion")) DesktopTickerMetalupdate.DesktopTickerMetalVersion = Functions.ConvertDBNullToInt32(DataRow["DesktopTickerMetalVersion"]);
-            if (DataTable.Columns.Contains("DesktopTickerMetalUpdateDate")) DesktopTickerMetalupdate.DesktopTickerMetalUpdateDate = Functions.ConvertDBNullToDateTime(DataRow["DesktopTickerMetalUpdateDate"]);
-            if (DataTable.Columns.Contains("DesktopTickerMetalZipFileName")) DesktopTickerMetalupdate.DesktopTickerMetalZipFileName = Functions.ConvertDBNullToString(DataRow["DesktopTickerMetalZipFileName"]);
-            if (DataTable.Columns.Contains("VersionUpdateDescription")) DesktopTickerMetalupdate.VersionUpdateDescription = Functions.ConvertDBNullToString(DataRow["VersionUpdateDescription"]);
-            if (DataTable.Columns.Contains("DateAdded")) DesktopTickerMetalupdate.DateAdded = Functions.ConvertDBNullToDateTime(DataRow["DateAdded"]);
-            if (DataTable.Columns.Contains("DateUpdated")) DesktopTickerMetalupdate.DateUpdated = Functions.ConvertDBNullToDateTime(DataRow["DateUpdated"]);
+            DesktopTickerMetalUpdate objDesktopTickerMetalUpdate = new DesktopTickerMetalUpdate();
+            if (DataTable.Columns.Contains("DesktopTickerMetalUpdateID")) objDesktopTickerMetalUpdate.DesktopTickerMetalUpdateID = Functions.ConvertDBNullToInt32(DataRow["DesktopTickerMetalUpdateID"]);
+            if (DataTable.Columns.Contains("DesktopTickerMetalVersion")) objDesktopTickerMetalUpdate.DesktopTickerMetalVersion = Functions.ConvertDBNullToInt32(DataRow["DesktopTickerMetalVersion"]);
+            if (DataTable.Columns.Contains("DesktopTickerMetalUpdateDate")) objDesktopTickerMetalUpdate.DesktopTickerMetalUpdateDate = Functions.ConvertDBNullToDateTime(DataRow["DesktopTickerMetalUpdateDate"]);
+            if (DataTable.Columns.Contains("DesktopTickerMetalZipFileName")) objDesktopTickerMetalUpdate.DesktopTickerMetalZipFileName = Functions.ConvertDBNullToString(DataRow["DesktopTickerMetalZipFileName"]);
+            if (DataTable.Columns.Contains("VersionUpdateDescription")) objDesktopTickerMetalUpdate.VersionUpdateDescription = Functions.ConvertDBNullToString(DataRow["VersionUpdateDescription"]);
+            if (DataTable.Columns.Contains("DateAdded")) objDesktopTickerMetalUpdate.DateAdded = Functions.ConvertDBNullToDateTime(DataRow["DateAdded"]);
+            if (DataTable.Columns.Contains("DateUpdated")) objDesktopTickerMetalUpdate.DateUpdated = Functions.ConvertDBNullToDateTime(DataRow["DateUpdated"]);
 
-            return DesktopTickerMetalupdate;
+            return objDesktopTickerMetalUpdate;
         }
         catch (Exception ex)
         {
@@ -220,9 +220,9 @@ public class DesktopTickerMetalUpdate
             sb.Append(@"<DesktopTickerMetalUpdateDate>" + DesktopTickerMetalUpdateDate.ToString("yyyy-MM-dd HH:mm:ss") + "</DesktopTickerMetalUpdateDate>");
             sb.Append(@"<VersionUpdateDescription>" + SecurityElement.Escape((VersionUpdateDescription??"").Replace("&"," and ")) + "</VersionUpdateDescription>");
             if (DateAdded == DateTime.MinValue) DateAdded = System.DateTime.Now;
-            sb.Append(@"<DateAdded>" + Convert.ToDateTime(DateAdded).ToString("yyyy-MM-dd HH:mm:ss") + "</DateAdded>");
+            sb.Append(@"<DateAdded>" + DateAdded.ToString("yyyy-MM-dd HH:mm:ss") + "</DateAdded>");
             if (DateUpdated == DateTime.MinValue) DateUpdated = System.DateTime.Now;
-            sb.Append(@"<DateUpdated>" + Convert.ToDateTime(DateUpdated).ToString("yyyy-MM-dd HH:mm:ss") + "</DateUpdated>");
+            sb.Append(@"<DateUpdated>" + DateUpdated.ToString("yyyy-MM-dd HH:mm:ss") + "</DateUpdated>");
 
             
             sb.Append("</DesktopTickerMetalUpdate>"); 
