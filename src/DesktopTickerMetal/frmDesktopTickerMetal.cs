@@ -105,7 +105,7 @@ namespace DesktopTickerMetal
                 string MetalIDs = "";
                 if (lstSelectedMetals != null && lstSelectedMetals.Count > 0)
                 {
-                    lstSelectedMetals.ForEach(obj => MetalIDs += obj.MetalID.ToString() + ",");
+                    lstSelectedMetals.ForEach(obj => MetalIDs += obj.MetalID + ",");
                     MetalIDs = Functions.RemoveTrailingComma(MetalIDs);
                 }
 
@@ -254,7 +254,7 @@ namespace DesktopTickerMetal
                 }
                 else
                 {
-                    lblMetalSpread.Text = objMetal.SpreadAsk.ToString(); ;
+                    lblMetalSpread.Text = objMetal.SpreadAsk.ToString();
                 }
 
                 DisplayHistoricalMetalRatesLink(lblMetalTitle, objMetal);
@@ -271,8 +271,7 @@ namespace DesktopTickerMetal
                 Control[] objControls = tblMetals.Controls.Find(LabelName, true);
                 if (objControls == null || objControls.Length == 0) return null;
 
-                Label lblReturn = objControls[0] as Label;
-                return lblReturn;
+                return objControls[0] as Label;
             }
             catch (Exception)
             {
@@ -280,22 +279,22 @@ namespace DesktopTickerMetal
             }
         }
 
-        private void DisplayHistoricalMetalRatesLink(Label lblMetall, SelectedMetal objMetal)
+        private void DisplayHistoricalMetalRatesLink(Label lblMetalTitle, SelectedMetal objMetal)
         {
             if (objMetal.IsHistoricalMetalRatesAvailable == false)
             {
                 // The title label's Tag is what lblMetalTitle_Click reads. A SelectedMetal with no
                 // MetalID makes that click return without opening the rates window. The hand
                 // cursor and underline signal that the link is active.
-                lblMetall.Tag = new SelectedMetal();
-                lblMetall.Font = new Font(lblMetall.Font, FontStyle.Bold);
-                lblMetall.Cursor = Cursors.Arrow;
+                lblMetalTitle.Tag = new SelectedMetal();
+                lblMetalTitle.Font = new Font(lblMetalTitle.Font, FontStyle.Bold);
+                lblMetalTitle.Cursor = Cursors.Arrow;
             }
             else
             {
-                lblMetall.Tag = objMetal;
-                lblMetall.Font = new Font(lblMetall.Font, FontStyle.Bold | FontStyle.Underline);
-                lblMetall.Cursor = Cursors.Hand;
+                lblMetalTitle.Tag = objMetal;
+                lblMetalTitle.Font = new Font(lblMetalTitle.Font, FontStyle.Bold | FontStyle.Underline);
+                lblMetalTitle.Cursor = Cursors.Hand;
             }
         }
 
