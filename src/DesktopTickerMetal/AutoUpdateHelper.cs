@@ -48,7 +48,7 @@ namespace DesktopTickerMetal
             }
             else
             {
-                bool flgSaveUpdateDetails = objDesktopTickerMetalUpdate.ToXmlFile(Path.Combine(UPDATE_FOLDER, "DesktopTickerMetalUpdate.xml"), true);
+                objDesktopTickerMetalUpdate.ToXmlFile(Path.Combine(UPDATE_FOLDER, "DesktopTickerMetalUpdate.xml"), true);
                 return objDesktopTickerMetalUpdate;
             }
         }
