@@ -180,8 +180,7 @@ public class Functions
 
 	public static string FormatCurrency(object Value, bool ConsiderDecimals)
 	{
-		decimal tmp = 0;
-		tmp = ConvertDBNullToDecimal(Value);
+		decimal tmp = ConvertDBNullToDecimal(Value);
 		if (tmp == 0)
 			return "";
 
@@ -204,9 +203,7 @@ public class Functions
          if (Value == null || ConvertDBNullToDouble(Value) == 0)
              return "";
 
-         string Result = "";
-         Result = string.Format("{0:N" + DecimalPoints + "}", Value);
-         return Result;
+         return string.Format("{0:N" + DecimalPoints + "}", Value);
     }
 
 	public static string RemoveLeadingComma(string Text)

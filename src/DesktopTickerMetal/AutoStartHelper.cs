@@ -11,7 +11,6 @@ namespace DesktopTickerMetal
         public static string DesktopTickerLauncherExePath;
         static AutoStartHelper()
         {
-            DesktopTickerLauncherExePath = "";
             DesktopTickerLauncherExePath = Path.Combine(Application.StartupPath, "DesktopTickerMetal.bat");
         }
         public static bool SaveAutoStart(bool Flag)

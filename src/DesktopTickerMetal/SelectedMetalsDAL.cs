@@ -11,7 +11,6 @@ namespace DesktopTickerMetal
         public static DateTime LastUpdateTimeOnClient;
 
         static SelectedMetalsDAL() {
-            SelectedMetalsFileName = "";
             SelectedMetalsFileName = Path.Combine(Application.StartupPath, "SelectedMetals.txt");
             LastUpdateTimeOnClient = DateTime.MinValue;
         }

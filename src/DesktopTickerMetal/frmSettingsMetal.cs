@@ -72,8 +72,7 @@ namespace DesktopTickerMetal
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            bool IsSuccess = true;
-            IsSuccess = SaveAuthenticationSettings();
+            bool IsSuccess = SaveAuthenticationSettings();
             IsSuccess = IsSuccess && AutoStartHelper.SaveAutoStart(chkAutoStart.Checked);
 
             if (IsSuccess)
