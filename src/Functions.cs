@@ -118,7 +118,7 @@ public class Functions
     {
         try
         {
-            return Convert.ToInt32(Data.ToString());
+            return Convert.ToInt32(Data);
         }
         catch (Exception ex)
         {
@@ -130,7 +130,7 @@ public class Functions
     {
         try
         {
-            return Convert.ToDecimal(Data.ToString());
+            return Convert.ToDecimal(Data);
         }
         catch (Exception ex)
         {
@@ -142,7 +142,7 @@ public class Functions
     {
         try
         {
-            return Convert.ToDateTime(Data.ToString());
+            return Convert.ToDateTime(Data);
         }
         catch (Exception ex)
         {
